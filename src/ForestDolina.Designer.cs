@@ -96,8 +96,8 @@ namespace ForestDolina
             this.pictureBox_sawmill_axe = new PictureBox();
             this.label_sawmill_info = new Label();
             this.label_sawmill_level = new Label();
-            this.panel_vilage = new Panel();
-            this.label_vilage_info = new Label();
+            this.panel_village = new Panel();
+            this.label_village_info = new Label();
             this.panel_market = new Panel();
             this.butt_market_1 = new PictureBox();
             this.butt_market_2 = new PictureBox();
@@ -109,7 +109,7 @@ namespace ForestDolina
             this.label_farm_info = new Label();
             this.label_farm_level = new Label();
             this.panel_windmill = new Panel();
-            this.label_windmill_info_ = new Label();
+            this.label_windmill_info = new Label();
             this.label_windmill_level = new Label();
             this.butt_windmill_1 = new Button();
             this.panel_bakery = new Panel();
@@ -229,9 +229,9 @@ namespace ForestDolina
             this.label_sawmill_info.SetBounds(10, 10, 330, 20);
             this.label_sawmill_level.SetBounds(10, 40, 330, 20);
             this.panel_sawmill.Controls.AddRange(new Control[] { this.pictureBox_sawmill_axe, this.label_sawmill_info, this.label_sawmill_level });
-            this.panel_vilage.SetBounds(10, 250, 350, 200);
-            this.label_vilage_info.SetBounds(10, 10, 330, 20);
-            this.panel_vilage.Controls.Add(this.label_vilage_info);
+            this.panel_village.SetBounds(10, 250, 350, 200);
+            this.label_village_info.SetBounds(10, 10, 330, 20);
+            this.panel_village.Controls.Add(this.label_village_info);
             this.panel_market.SetBounds(10, 250, 350, 200);
             this.butt_market_1.SetBounds(10, 70, 60, 60);
             this.butt_market_2.SetBounds(80, 70, 60, 60);
@@ -245,10 +245,10 @@ namespace ForestDolina
             this.label_farm_level.SetBounds(10, 40, 330, 20);
             this.panel_farm.Controls.AddRange(new Control[] { this.butt_farm_1, this.label_farm_info, this.label_farm_level });
             this.panel_windmill.SetBounds(10, 250, 350, 200);
-            this.label_windmill_info_.SetBounds(10, 10, 330, 20);
+            this.label_windmill_info.SetBounds(10, 10, 330, 20);
             this.label_windmill_level.SetBounds(10, 40, 330, 20);
             this.butt_windmill_1.SetBounds(10, 70, 75, 25);
-            this.panel_windmill.Controls.AddRange(new Control[] { this.label_windmill_info_, this.label_windmill_level, this.butt_windmill_1 });
+            this.panel_windmill.Controls.AddRange(new Control[] { this.label_windmill_info, this.label_windmill_level, this.butt_windmill_1 });
             this.panel_bakery.SetBounds(10, 250, 350, 200);
             this.label_bakery_info.SetBounds(10, 10, 330, 20);
             this.label_bakery_level.SetBounds(10, 40, 330, 20);
@@ -261,7 +261,7 @@ namespace ForestDolina
             this.panel_mine.Visible = false;
             this.panel_bake.Visible = false;
             this.panel_sawmill.Visible = false;
-            this.panel_vilage.Visible = false;
+            this.panel_village.Visible = false;
             this.panel_market.Visible = false;
             this.panel_farm.Visible = false;
             this.panel_windmill.Visible = false;
@@ -293,7 +293,7 @@ namespace ForestDolina
             // ForestDolina
             this.ClientSize = new Size(900, 460);
             this.Text = "ForestDolina";
-            this.Controls.AddRange(new Control[] { this.panel_vis_resurs, this.pictureButt_mainhome, this.pictureButt_village, this.pictureButt_sawmill, this.pictureButt_bake, this.pictureButt_farm, this.pictureButt_mine, this.pictureButt_market, this.pictureButt_bakery, this.pictureButt_windmill, this.pictureButt_protection, this.picture_butt_setting, this.pictureButtShop, this.pictureBox_butt_obm, this.button1, this.panelMenuSetting, this.panel_shop, this.panel_mine, this.panel_bake, this.panel_sawmill, this.panel_vilage, this.panel_market, this.panel_farm, this.panel_windmill, this.panel_bakery, this.panel_protect });
+            this.Controls.AddRange(new Control[] { this.panel_vis_resurs, this.pictureButt_mainhome, this.pictureButt_village, this.pictureButt_sawmill, this.pictureButt_bake, this.pictureButt_farm, this.pictureButt_mine, this.pictureButt_market, this.pictureButt_bakery, this.pictureButt_windmill, this.pictureButt_protection, this.picture_butt_setting, this.pictureButtShop, this.pictureBox_butt_obm, this.button1, this.panelMenuSetting, this.panel_shop, this.panel_mine, this.panel_bake, this.panel_sawmill, this.panel_village, this.panel_market, this.panel_farm, this.panel_windmill, this.panel_bakery, this.panel_protect });
             // the settings chosen in the constructor; checking a language button runs its handler
             this.checkBox_sounds.Checked = this.sounds;
             this.radioButton_easy_difficulty.Checked = this.difficulty == 1;

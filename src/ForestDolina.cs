@@ -90,8 +90,8 @@ namespace ForestDolina
         private PictureBox pictureBox_sawmill_axe;
         private Label label_sawmill_info;
         private Label label_sawmill_level;
-        private Panel panel_vilage;
-        private Label label_vilage_info;
+        private Panel panel_village;
+        private Label label_village_info;
         private Panel panel_market;
         private PictureBox butt_market_4;
         private PictureBox butt_market_3;
@@ -103,7 +103,7 @@ namespace ForestDolina
         private Label label_farm_info;
         private Label label_farm_level;
         private Panel panel_windmill;
-        private Label label_windmill_info_;
+        private Label label_windmill_info;
         private Label label_windmill_level;
         private Button butt_windmill_1;
         private Panel panel_bakery;
